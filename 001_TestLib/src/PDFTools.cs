@@ -10,10 +10,11 @@ namespace TestLib
 			string filePath = "";
 			Image image;
 
-			PdfRenderer renderer = new PdfRenderer();
+			using PdfRenderer renderer = new PdfRenderer();
 			renderer.Load(filePath);
 			// Page index 0 selects the first page of the loaded document.
 			image = renderer.ExportAsImage(0, false);    
+			image.Dispose();
 				
 		}
     }
