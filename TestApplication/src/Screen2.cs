@@ -10,7 +10,7 @@ namespace TestApplication
             Console.Clear();
             Console.BackgroundColor = ConsoleColor.Blue;
 
-            ConsoleKeyInfo map;
+            ConsoleKeyInfo key;
 
             int width = 100;
             int height = 40;
@@ -54,8 +54,8 @@ namespace TestApplication
             {
                 // ReadKey echoes the pressed key to the console; every key other than the two
                 // arrows is ignored and the loop never exits.
-                map = Console.ReadKey();
-                if (map.Key == ConsoleKey.DownArrow)
+                key = Console.ReadKey();
+                if (key.Key == ConsoleKey.DownArrow)
                 {
 
                     // Stops at the last index (Count - 1, here 5), so holding the down arrow keeps
@@ -66,7 +66,7 @@ namespace TestApplication
 
                 }
 
-                if (map.Key == ConsoleKey.UpArrow)
+                if (key.Key == ConsoleKey.UpArrow)
                 {
                     // Stops at index 0, so the highlight never goes above the first name.
                     if (listbox.Selected_Index > 0)
