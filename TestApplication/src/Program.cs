@@ -28,8 +28,8 @@ namespace TestApplication
 
             // create another Label and draw the text in Komsole
             Konstaller.Label label2 = new Konstaller.Label();
-            label.Text = "More Label text...";
-            label.Draw(2, 6, ConsoleColor.Yellow, ConsoleColor.Blue);
+            label2.Text = "More Label text...";
+            label2.Draw(2, 6, ConsoleColor.Yellow, ConsoleColor.Blue);
 
 
             // create Label and draw the text in Komsole
