@@ -123,7 +123,6 @@ namespace TestApplication
                     progressBar.Draw(2, 12);
                     if (button2.Selected)
                     {
-                        Screen2 next = new Screen2();
                         break;
                     }
                 }
